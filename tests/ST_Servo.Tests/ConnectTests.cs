@@ -48,7 +48,8 @@ namespace ST_Servo.Tests
             return false;
         }
 
-        // Opens the main window, uses its connect entry (as often as asked), then checks it.
+        // Opens the main window and uses its connect entry (as often as asked: the first time the
+        // connect dialog is left with `button`, later ones with Cancel), then checks the window.
         private List<string> Connect(Action<FormMain> check, int times = 1)
         {
             return Gui.Run(() =>
