@@ -144,7 +144,6 @@ namespace StServoCs
             }
             bool ret = false;
 
-            commPort.PortName = portName;
             commPort.BaudRate = nBaudRate;
             commPort.DataBits = nDataSize;
             // The integers are cast directly to the enum values, for example Parity.None = 0 and
@@ -165,6 +164,7 @@ namespace StServoCs
                 RecvRes = 0;
                 RecvEot = 0;
 
+                commPort.PortName = portName;
                 commPort.Open();
                 commPort.DtrEnable = true;
                 commPort.RtsEnable = true;

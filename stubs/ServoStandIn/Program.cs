@@ -126,7 +126,7 @@ namespace ServoStandIn
 
             int fnc = b[1];
             int adr = (b[2] << 8) | b[3];
-            int count = (fnc == 6) ? 1 : (b[4] << 8) | b[5];
+            int count = (fnc == 3 || fnc == 16) ? (b[4] << 8) | b[5] : 1;
             List<int> reply = new List<int> { station, fnc };
             if (fnc != 3 && fnc != 6 && fnc != 16)
             {

@@ -125,13 +125,16 @@ namespace ST_Servo.Tests
                 swId = 3;
                 Assert.Equal(new[] { Message(MessageType.DeviceNotFound) }, Connect(main => Assert.False(main.m_bOnLine)));
 
-                port = "/tmp/ttyServoTestNone";
                 swId = 0;
-                Assert.Equal(new[] { Message(MessageType.DeviceNotFound) }, Connect(main =>
+                foreach (string none in new[] { "/tmp/ttyServoTestNone", "" })
                 {
-                    Assert.False(main.m_bOnLine);
-                    Assert.Equal(texts.TitleCaption + texts.OffLineDataTitleCaption, main.Text);
-                }));
+                    port = none;
+                    Assert.Equal(new[] { Message(MessageType.DeviceNotFound) }, Connect(main =>
+                    {
+                        Assert.False(main.m_bOnLine);
+                        Assert.Equal(texts.TitleCaption + texts.OffLineDataTitleCaption, main.Text);
+                    }));
+                }
             }
         }
 
