@@ -1003,7 +1003,7 @@ namespace ST_Servo
             stParaTbl[m].nRangeL = 0x0001;
             stParaTbl[m].nRangeH = 0x03E8;
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
-            stParaTbl[m].nDflt = 0x0000;
+            stParaTbl[m].nDflt = 0x0001;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
             stParaTbl[m].nKind = PARA_KIND_NOMAL;
 

@@ -11,6 +11,7 @@ namespace ST_Servo
         private bool m_bOk = true;
         public FormMain mFrm;
         private bool m_bErr;
+        private bool m_bOnLineOld;
         private DisplayClass dispClass;
 
         public FormComSelect(DisplayClass cls)
@@ -50,6 +51,8 @@ namespace ST_Servo
                         }
                     }
                 }
+                devs.Dispose();
+                searcher.Dispose();
                 if (0 == mFrm.arrayPort.Count)
                 {
                     dispClass.MessageBoxDisplay(MessageType.ComPortNotFound);
@@ -316,6 +319,7 @@ namespace ST_Servo
             listView1.Columns.Add(ch6);
 
             // comportをクローズ
+            m_bOnLineOld = mFrm.m_bOnLine;
             mFrm.m_bOnLine = false;
             mFrm.Bsl.Close();
 
@@ -366,6 +370,8 @@ namespace ST_Servo
                 bool bRet = mFrm.Bsl.ModbusGetData(strwData, out strData);
                 if (bRet == false)
                 {
+                    mFrm.m_bOnLine = false;
+                    mFrm.Bsl.Close();
                     return;
                 }
                 mFrm.Bsl.m_nVer = Convert.ToInt32(strData, 16);
@@ -392,8 +398,9 @@ namespace ST_Servo
         // キャンセルボタン
         private void buttonCancel_Click(object sender, EventArgs e)
         {
-            // The port is reopened only while the main form is marked online. A failed reopen
-            // clears that flag.
+            // The port is reopened only when the main form was online before this dialog opened.
+            // A failed reopen clears that flag.
+            mFrm.m_bOnLine = m_bOnLineOld;
             if (mFrm.m_bOnLine)
             {
                 if (mFrm.m_strComPort != "")

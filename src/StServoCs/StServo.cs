@@ -465,6 +465,7 @@ namespace StServoCs
                     // is read. Up to five tries are made; a failed DataSend just moves on to the
                     // next try.
                     RecvRptr = RecvWptr;
+                    RecvEot = 0;
                     if (DataSend(cmd))
                     {
                         if (GetRecvData(out data) == false)
@@ -506,6 +507,7 @@ namespace StServoCs
                 {
                     // Each try skips stale ring data first. Only ACK counts as success.
                     RecvRptr = RecvWptr;
+                    RecvEot = 0;
                     if (DataSend(cmd))
                     {
                         if (WaitResponse() == false)
@@ -764,7 +766,7 @@ namespace StServoCs
                             gStr = string.Format("{0:X2}", j);
                             // retval drops to 0 whenever the reply is not a well-formed exception
                             // frame.
-                            if (gStr != data.Substring(3, 2)) retval = 0;
+                            if (data.Length < 5 || gStr != data.Substring(3, 2)) retval = 0;
                             // アドレスの解析
                             else if (cmd.Substring(0, 3) != data.Substring(0, 3)) retval = 0;
                             // エラー文字の確認
@@ -917,6 +919,7 @@ namespace StServoCs
                     for (int i = 0; i < 5; i++)
                     {
                         RecvRptr = RecvWptr;
+                        RecvEot = 0;
                         if (ModbusDataSend(cmd))
                         {
                             if (ModbusGetRecvData(out data) == false)
@@ -975,6 +978,7 @@ namespace StServoCs
                     for (int i = 0; i < 5; i++)
                     {
                         RecvRptr = RecvWptr;
+                        RecvEot = 0;
                         if (ModbusDataSend(cmd))
                         {
                             if (ModbusGetRecvData(out data) == false)
@@ -1098,9 +1102,9 @@ namespace StServoCs
                     }
                     else
                     {
-                        if (b == LF) RecvEot++;
                         RecvBuf[RecvWptr] = b;
                         if (++RecvWptr == BUFSZ) RecvWptr = 0;
+                        if (b == LF) RecvEot++;
                     }
                 }
             }

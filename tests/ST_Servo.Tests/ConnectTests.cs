@@ -174,18 +174,26 @@ namespace ST_Servo.Tests
         }
 
         [Fact]
-        public void Cancel_LeavesTheProgramOffline()
+        public void Cancel_KeepsThePreviousConnection_OrStaysOffline()
         {
-            using (StandIn device = new StandIn("Cancel", ""))
+            using (StandIn device = new StandIn("Cancel", "--set 0100=0003"))
             {
                 port = device.Port;
+                Connect(main =>
+                {
+                    Assert.True(main.m_bOnLine);
+                    Assert.True(main.Bsl.commPortIsOpen());
+                    Assert.Equal(texts.TitleCaption + texts.OnLineTitleCaption + " [" + port + "] Ver.04.00 10PMK106 : 9600PPR", main.Text);
+                    Assert.Equal("3", Value(main, "0100"));
+                }, 2);
+
+                button = "buttonCancel";
                 Connect(main =>
                 {
                     Assert.False(main.m_bOnLine);
                     Assert.False(main.Bsl.commPortIsOpen());
                     Assert.Equal(texts.TitleCaption + texts.OffLineDataTitleCaption, main.Text);
-                    Assert.Equal("", Value(main, "0100"));
-                }, 2);
+                });
                 lock (device.Log)
                 {
                     // the first connect went online and loaded up to the last parameter

@@ -57,11 +57,22 @@ namespace ST_Servo.Tests
         }
 
         [Fact]
-        public void OtherStation_TimesOut()
+        public void OtherStation_TimesOut_AndALateReplyIsSkipped()
         {
             string reply;
+            string frame;
             Assert.False(Exchange(2, 3, 0x0100, "", 1, out reply));
             Assert.Equal(StServo.COM_ERR_TIMEOUT, bsl.m_bErrKind);
+
+            // a reply that comes in while nothing waits for it
+            bsl.ModbusMakeAsciiStr(1, 3, 0x0104, "", 1, out frame);
+            Assert.True(bsl.ModbusDataSend(frame));
+            for (int i = 0; i < 100 && bsl.RecvEot == 0; i++)
+            {
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.True(Exchange(1, 3, 0x0100, "", 1, out reply));
+            Assert.Equal("0000", reply);
         }
     }
 
@@ -100,6 +111,10 @@ namespace ST_Servo.Tests
             // wrong length
             bsl.m_bErrKind = StServo.COM_ERR_NONE;
             Assert.False(bsl.ModbusDataCompare(request, ":010304000004F4\r\n", out data));
+            Assert.Equal(StServo.COM_ERR_COM, bsl.m_bErrKind);
+            // an empty line, too short for a function code
+            bsl.m_bErrKind = StServo.COM_ERR_NONE;
+            Assert.False(bsl.ModbusDataCompare(request, "\r\n", out data));
             Assert.Equal(StServo.COM_ERR_COM, bsl.m_bErrKind);
             // exception reply 01 is a NAK with its code
             Assert.False(bsl.ModbusDataCompare(request, ":0183017B\r\n", out data));
