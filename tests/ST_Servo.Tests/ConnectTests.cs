@@ -6,8 +6,8 @@ using Xunit;
 
 namespace ST_Servo.Tests
 {
-    // Jobs 2-4: connecting from the main window's own connect entry, as a user does: the settings
-    // dialog is filled in and confirmed, then the connect dialog's OK or Cancel is pressed.
+    // Connecting from the main window's own connect entry, as a user does: the settings dialog
+    // is filled in and confirmed, then the connect dialog's OK or Cancel is pressed.
     public class ConnectTests
     {
         private static readonly DisplayClass disp = new DisplayClass();

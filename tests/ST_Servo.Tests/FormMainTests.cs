@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ST_Servo.Tests
 {
-    // Job 1: the program starts offline with its connect entry and the parameter table listed.
+    // The program starts offline with its connect entry and the parameter table listed.
     public class FormMainTests
     {
         [Fact]

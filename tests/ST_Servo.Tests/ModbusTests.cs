@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ST_Servo.Tests
 {
-    // Job 5: Modbus ASCII exchanges through StServo over the real port, against the stand-in.
+    // Modbus ASCII exchanges through StServo over the real port, against the stand-in.
     public class ModbusTests : IDisposable
     {
         private readonly StandIn device = new StandIn("Modbus", "--station 1");

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ST_Servo.Tests
 {
-    // Job 7: the parameter table built from DisplayClass.paramDataTable.
+    // The parameter table built from DisplayClass.paramDataTable.
     public class ParameterTableTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ST_Servo.Tests
 {
-    // Job 6: text commands (line + CR out, a reply line or ACK/NAK back). The stand-in speaks
+    // Text commands (line + CR out, a reply line or ACK/NAK back). The stand-in speaks
     // Modbus only, so the test plays the peer on a pseudo-terminal of its own.
     public class TextCommandTests : IDisposable
     {
