@@ -16,8 +16,7 @@ namespace ST_Servo
 
         /// <summary>
         /// Values for PARA_TBL.nKind. In this table PARA_KIND_MOTOR marks only 0x0100 to 0x0106 and
-        /// 0x0200 to 0x0202. The 0x0F group sets nKind with a literal 0, which equals
-        /// PARA_KIND_NOMAL.
+        /// 0x0200 to 0x0202.
         /// </summary>
         public const int PARA_KIND_NOMAL = 0;                             // T系パラメータ
         public const int PARA_KIND_MOTOR = 1;                             // ｺｰﾄﾞ固有パラメータ
@@ -1676,11 +1675,8 @@ namespace ST_Servo
             stParaTbl[m].nRangeH = 0;
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
-            // A literal 0 for nFlg and nKind equals PARA_FLG_DEC and PARA_KIND_NOMAL. So 0x0F00 to
-            // 0x0F08 carry the same values as the entries from 0x0F0A on, which use the named
-            // constant for nFlg.
-            stParaTbl[m].nFlg = 0;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nFlg = PARA_FLG_DEC;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F02;                                // 3842
@@ -1691,8 +1687,8 @@ namespace ST_Servo
             stParaTbl[m].nRangeH = 0;
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
-            stParaTbl[m].nFlg = 0;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nFlg = PARA_FLG_DEC;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F04;                                // 3844
@@ -1703,8 +1699,8 @@ namespace ST_Servo
             stParaTbl[m].nRangeH = 0;
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
-            stParaTbl[m].nFlg = 0;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nFlg = PARA_FLG_DEC;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F06;                                // 3846
@@ -1715,8 +1711,8 @@ namespace ST_Servo
             stParaTbl[m].nRangeH = 0;
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
-            stParaTbl[m].nFlg = 0;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nFlg = PARA_FLG_DEC;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F08;                                // 3848
@@ -1727,8 +1723,8 @@ namespace ST_Servo
             stParaTbl[m].nRangeH = 0;
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
-            stParaTbl[m].nFlg = 0;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nFlg = PARA_FLG_DEC;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F0A;                                // 3850
@@ -1740,7 +1736,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F0C;                                // 3852
@@ -1752,7 +1748,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F0E;                                // 3854
@@ -1764,7 +1760,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F10;                                // 3856
@@ -1776,7 +1772,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
             stParaTbl[m].nComNum = 0x0F12;                                // 3858
             stParaTbl[m].nWordNum = 2;
@@ -1787,7 +1783,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F14;                                // 3860
@@ -1799,7 +1795,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F16;                                // 3862
@@ -1811,7 +1807,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F18;                                // 3864
@@ -1823,7 +1819,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F1A;                                // 3866
@@ -1835,7 +1831,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
             stParaTbl[m].nComNum = 0x0F1C;                                // 3868
             stParaTbl[m].nWordNum = 2;
@@ -1846,7 +1842,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F1E;                                // 3870
@@ -1858,7 +1854,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F20;                                // 3872
@@ -1870,7 +1866,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F22;                                // 3874
@@ -1882,7 +1878,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F24;                                // 3876
@@ -1894,7 +1890,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F26;                                // 3878
@@ -1906,7 +1902,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
             stParaTbl[m].nComNum = 0x0F28;                                // 3880
             stParaTbl[m].nWordNum = 2;
@@ -1917,7 +1913,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F2A;                                // 3882
@@ -1929,7 +1925,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F2C;                                // 3884
@@ -1941,7 +1937,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F2E;                                // 3886
@@ -1953,7 +1949,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F30;                                // 3888
@@ -1965,7 +1961,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
             stParaTbl[m].nComNum = 0x0F32;                                // 3890
             stParaTbl[m].nWordNum = 2;
@@ -1976,7 +1972,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F34;                                // 3892
@@ -1988,7 +1984,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F36;                                // 3894
@@ -2000,7 +1996,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F38;                                // 3896
@@ -2012,7 +2008,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
             stParaTbl[m].nComNum = 0x0F3A;                                // 3898
             stParaTbl[m].nWordNum = 2;
@@ -2023,7 +2019,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             stParaTbl[m].nComNum = 0x0F3C;                                // 3900
@@ -2035,7 +2031,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
 
             // Index 155, the last slot of stParaTbl. The m++ after it leaves m at 156, the value
@@ -2049,7 +2045,7 @@ namespace ST_Servo
             stParaTbl[m].strExpl = dispClass.paramDataTable[m].ExplainString;
             stParaTbl[m].nDflt = 0;
             stParaTbl[m].nFlg = PARA_FLG_DEC;
-            stParaTbl[m].nKind = 0;
+            stParaTbl[m].nKind = PARA_KIND_NOMAL;
             m++;
             // Closing marker, value 156. Group k runs from g_nParaKind[k] up to but not including
             // g_nParaKind[k+1], and this entry gives the last group (indices 124 to 155) an end
@@ -2116,8 +2112,7 @@ namespace ST_Servo
             public string strExpl;                // 設定値説明
             public int nDflt;		              // 規定値
             /// <summary>
-            /// Either PARA_FLG_DEC or PARA_FLG_DBL. The 0x0F group writes a literal 0 for its first
-            /// five entries, which is the same as PARA_FLG_DEC.
+            /// Either PARA_FLG_DEC or PARA_FLG_DBL.
             /// </summary>
             public int nFlg;        	          // 項目設定
             public int nKind;        	          // パラメータ種類
