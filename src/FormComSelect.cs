@@ -344,8 +344,7 @@ namespace ST_Servo
                 return;
             }
 
-            ListViewItem item1 = new ListViewItem();
-            item1 = listView1.SelectedItems[0];
+            ListViewItem item1 = listView1.SelectedItems[0];
 
             // 選択されたCOMポートをオープンする
             if (mFrm.Bsl.Open(mFrm.SaveDataCs.g_strComPort_S, mFrm.g_nBaudRate, mFrm.g_nDataSize, mFrm.g_nParity, mFrm.g_nStopBits))
